@@ -369,6 +369,7 @@ namespace vv
                     rajzPanel1.cursor_y = rajzPanel1.utolso_y;
                     rajzPanel1.Refresh();
                     eredmPanel.Hibak = int.Parse(allapotElem.Attributes["hiba"].Value);
+                    eredmPanel.Ido = int.Parse(allapotElem.Attributes["ido"].Value);
 				}
 			}
 		}
@@ -382,8 +383,8 @@ namespace vv
             Lepes lepes = (Lepes)list.Items[listIndex].Tag;
             list.Items[listIndex].ImageIndex = 0;
             rajzPanel1.lepesek.Add(new Lepes(lepes.kod, lepes.text, lepes.x, lepes.y, listIndex));
-            rajzPanel1.utolso_x = rajzPanel1.cursor_x;
-            rajzPanel1.utolso_y = rajzPanel1.cursor_y;
+            rajzPanel1.utolso_x = lepes.x;
+            rajzPanel1.utolso_y = lepes.y;
 
             if (listIndex < list.Items.Count - 1)
             {
@@ -883,7 +884,9 @@ namespace vv
 
         void lblSugo_Click(object sender, EventArgs e)
         {
-            System.Windows.Forms.Help.ShowHelp(this, "vvHelp.chm");
+            Form_Help f = new Form_Help();
+            f.ShowDialog();
+            f.Dispose();
         }
 
 		#region Windows Forms Designer generated code

@@ -55,13 +55,13 @@ namespace vv
 		{
 			base.OnPaint (e);
 	
-			for (int i = 0; i < width; i++)
+			for (int i = 0; i <= width; i++)
 			{
 				e.Graphics.DrawLine(penGrayThin, i * osztas, 0, i * osztas, height * osztas);
 
 			}
 
-			for (int j = 0; j < height; j++)
+			for (int j = 0; j <= height; j++)
 			{
 				e.Graphics.DrawLine(penGrayThin, 0, j * osztas, width * osztas, j * osztas);
 			}

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace tortevio
+namespace vv
 {
     partial class IdoPanel
     {
@@ -97,7 +97,7 @@ namespace tortevio
             resources.ApplyResources(this.ditit_kp, "ditit_kp");
             this.ditit_kp.BackgroundImage = null;
             this.ditit_kp.Font = null;
-            this.ditit_kp.Image = global::tortevio.Properties.Resources.nagy_kettospont;
+            this.ditit_kp.Image = global::vv.Properties.Resources.nagy_kettospont;
             this.ditit_kp.ImageLocation = null;
             this.ditit_kp.Name = "ditit_kp";
             this.ditit_kp.TabStop = false;
@@ -109,7 +109,7 @@ namespace tortevio
             resources.ApplyResources(this.digit_hsz, "digit_hsz");
             this.digit_hsz.BackgroundImage = null;
             this.digit_hsz.Font = null;
-            this.digit_hsz.Image = global::tortevio.Properties.Resources.kis_0;
+            this.digit_hsz.Image = global::vv.Properties.Resources.kis_0;
             this.digit_hsz.ImageLocation = null;
             this.digit_hsz.Name = "digit_hsz";
             this.digit_hsz.TabStop = false;
@@ -121,7 +121,7 @@ namespace tortevio
             resources.ApplyResources(this.digit_ht, "digit_ht");
             this.digit_ht.BackgroundImage = null;
             this.digit_ht.Font = null;
-            this.digit_ht.Image = global::tortevio.Properties.Resources.kis_0;
+            this.digit_ht.Image = global::vv.Properties.Resources.kis_0;
             this.digit_ht.ImageLocation = null;
             this.digit_ht.Name = "digit_ht";
             this.digit_ht.TabStop = false;
@@ -133,7 +133,7 @@ namespace tortevio
             resources.ApplyResources(this.digit_he, "digit_he");
             this.digit_he.BackgroundImage = null;
             this.digit_he.Font = null;
-            this.digit_he.Image = global::tortevio.Properties.Resources.kis_0;
+            this.digit_he.Image = global::vv.Properties.Resources.kis_0;
             this.digit_he.ImageLocation = null;
             this.digit_he.Name = "digit_he";
             this.digit_he.TabStop = false;

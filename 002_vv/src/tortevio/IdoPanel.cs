@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 #pragma warning disable 1591
 
-namespace tortevio
+namespace vv
 {
     public partial class IdoPanel : UserControl
     {

@@ -1,4 +1,3 @@
-using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -30,12 +29,6 @@ namespace vvTests
 		RajzPanel Panel { get { return Ui.Get<RajzPanel>(m, "rajzPanel1"); } }
 		IdoPanel Ora { get { return Ui.Get<IdoPanel>(m, "eredmPanel"); } }
 		int ListIndex { get { return Ui.Get<int>(m, "listIndex"); } }
-
-		static string[] Cue()
-		{
-			List<string> l = Ui.Get<List<string>>(typeof(Hang), "lista");
-			return l == null ? null : l.ToArray();
-		}
 
 		/// <summary>
 		/// The named player's game of the given pattern, started with the Start button.
@@ -122,20 +115,20 @@ namespace vvTests
 			Assert.AreEqual(1, ListIndex);
 			Assert.IsTrue(List.Items[1].Selected);
 			Assert.AreEqual("nach oben 5", Ui.Get<Label>(m, "lblKov").Text);
-			Assert.AreEqual(new string[] { "f", "5" }, Cue());
+			Assert.AreEqual(new string[] { "f", "5" }, Ui.Cue());
 
 			Ui.ClickAt(m, 5, 10);
 			Ui.ClickAt(m, 7, 10);
 			Ui.ClickAt(m, 7, 15);
 			Assert.AreEqual(0, List.Items[1].ImageIndex, "green");
 			Assert.AreEqual(4, ListIndex);
-			Assert.AreEqual(new string[] { "b", "2" }, Cue());
+			Assert.AreEqual(new string[] { "b", "2" }, Ui.Cue());
 
 			Ui.ClickAt(m, 5, 15);
 			// the second stroke's new start (row 5) is added, and its first step asked
 			Assert.AreEqual(6, ListIndex);
 			Assert.IsTrue(((Lepes)Panel.lepesek[5]).ujpont);
-			Assert.AreEqual(new string[] { "jl", "5" }, Cue());
+			Assert.AreEqual(new string[] { "jl", "5" }, Ui.Cue());
 
 			Ui.ClickAt(m, 0, 0);
 			Assert.AreEqual(1, List.Items[6].ImageIndex, "red");
@@ -224,14 +217,14 @@ namespace vvTests
 			Start("Haus");
 			Ui.Set(typeof(Hang), "lista", null);
 			Ui.Click(m, "imbHangism");
-			Assert.AreEqual(new string[] { "f", "5" }, Cue(), "repeat plays the current cue");
+			Assert.AreEqual(new string[] { "f", "5" }, Ui.Cue(), "repeat plays the current cue");
 
 			Ui.Click(m, "imsHang");
 			Assert.IsFalse(Hang.Enabled);
 			Assert.IsFalse(Ui.Get<Control>(m, "imbHangism").Enabled);
 			Ui.Set(typeof(Hang), "lista", null);
 			Ui.ClickAt(m, 2, 4);
-			Assert.IsNull(Cue(), "no cue while the sound is off");
+			Assert.IsNull(Ui.Cue(), "no cue while the sound is off");
 			Ui.Click(m, "imsHang");
 			Assert.IsTrue(Hang.Enabled);
 			Assert.IsTrue(Ui.Get<Control>(m, "imbHangism").Enabled);

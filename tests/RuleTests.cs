@@ -77,8 +77,7 @@ namespace vvTests
 			Thread hangszal = Ui.Get<Thread>(typeof(Hang), "hangszal");
 			if (hangszal != null)
 				Assert.IsTrue(hangszal.Join(5000), "the clips finish playing");
-			List<string> l = Ui.Get<List<string>>(typeof(Hang), "lista");
-			return l == null ? null : l.ToArray();
+			return Ui.Cue();
 		}
 
 		[Test]

@@ -129,6 +129,15 @@ namespace vvTests
 		}
 
 		/// <summary>
+		/// The clips that hangok.Hang's last cue played, or null when none played.
+		/// </summary>
+		public static string[] Cue()
+		{
+			List<string> l = Get<List<string>>(typeof(hangok.Hang), "lista");
+			return l == null ? null : l.ToArray();
+		}
+
+		/// <summary>
 		/// Lets the message loop run for the given time, so timers tick.
 		/// </summary>
 		public static void Wait(int ms)

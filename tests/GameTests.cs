@@ -31,6 +31,14 @@ namespace vvTests
 		int ListIndex { get { return Ui.Get<int>(m, "listIndex"); } }
 
 		/// <summary>
+		/// The colour in the middle of the mark that the step list shows in a row.
+		/// </summary>
+		Color Mark(int row)
+		{
+			return ((Bitmap)List.SmallImageList.Images[List.Items[row].ImageIndex]).GetPixel(8, 8);
+		}
+
+		/// <summary>
 		/// The named player's game of the given pattern, started with the Start button.
 		/// </summary>
 		void Start(string minta)
@@ -121,6 +129,7 @@ namespace vvTests
 			Ui.ClickAt(m, 7, 10);
 			Ui.ClickAt(m, 7, 15);
 			Assert.AreEqual(0, List.Items[1].ImageIndex, "green");
+			Assert.IsTrue(Mark(1).A == 255 && Mark(1).G > Mark(1).R, "the right row's mark shows " + Mark(1));
 			Assert.AreEqual(4, ListIndex);
 			Assert.AreEqual(new string[] { "b", "2" }, Ui.Cue());
 
@@ -132,6 +141,7 @@ namespace vvTests
 
 			Ui.ClickAt(m, 0, 0);
 			Assert.AreEqual(1, List.Items[6].ImageIndex, "red");
+			Assert.IsTrue(Mark(6).A == 255 && Mark(6).R > Mark(6).G, "the wrong row's mark shows " + Mark(6));
 			Assert.AreEqual(-1, ((Lepes)Panel.lepesek[Panel.lepesek.Count - 1]).index, "red line");
 			Assert.AreEqual(1, Ora.Hibak);
 			Assert.AreEqual(6, ListIndex);

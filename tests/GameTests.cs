@@ -129,7 +129,8 @@ namespace vvTests
 			Ui.ClickAt(m, 7, 10);
 			Ui.ClickAt(m, 7, 15);
 			Assert.AreEqual(0, List.Items[1].ImageIndex, "green");
-			Assert.IsTrue(Mark(1).A == 255 && Mark(1).G > Mark(1).R, "the right row's mark shows " + Mark(1));
+			Color zold = Mark(1);
+			Assert.IsTrue(zold.A == 255 && zold.G > zold.R, "the right row's mark shows " + zold);
 			Assert.AreEqual(4, ListIndex);
 			Assert.AreEqual(new string[] { "b", "2" }, Ui.Cue());
 
@@ -141,7 +142,8 @@ namespace vvTests
 
 			Ui.ClickAt(m, 0, 0);
 			Assert.AreEqual(1, List.Items[6].ImageIndex, "red");
-			Assert.IsTrue(Mark(6).A == 255 && Mark(6).R > Mark(6).G, "the wrong row's mark shows " + Mark(6));
+			Color piros = Mark(6);
+			Assert.IsTrue(piros.A == 255 && piros.R > piros.G, "the wrong row's mark shows " + piros);
 			Assert.AreEqual(-1, ((Lepes)Panel.lepesek[Panel.lepesek.Count - 1]).index, "red line");
 			Assert.AreEqual(1, Ora.Hibak);
 			Assert.AreEqual(6, ListIndex);

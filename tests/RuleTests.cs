@@ -92,6 +92,8 @@ namespace vvTests
 			Assert.AreEqual(new string[] { "b", "30" }, Cue("b30"));
 			Assert.AreEqual(new string[] { "jf", "31", "5" }, Cue("jf35"));
 			Assert.AreEqual(new string[] { "bl", "sok" }, Cue("bl40"));
+			// no clip for a distance of zero: the direction alone
+			Assert.AreEqual(new string[] { "j" }, Cue("j0"));
 
 			Hang.Enabled = false;
 			Assert.IsNull(Cue("j5"));

@@ -60,8 +60,12 @@ namespace hangok
         {
             if (!enabled)
                 return;
+            // The old cue's thread is waited for, so it never reads the new list or player.
             if (hangszal != null && hangszal.IsAlive)
+            {
                 hangszal.Abort();
+                hangszal.Join();
+            }
 
             lista = new List<string>();
             int metres = 0;
@@ -79,7 +83,9 @@ namespace hangok
             }
             if (metres <= 10)
             {
-                lista.Add(metres.ToString());
+                // A distance of zero has no clip: only the direction is spoken.
+                if (metres > 0)
+                    lista.Add(metres.ToString());
             }
             else if (metres < 20)
             {

@@ -21,6 +21,8 @@ namespace vv
 		public static bool korlatozott = false;
         public static string Nev = null;
         public static XmlDocument xConfig;
+        // Set when the config file exists but could not be read, so it is not saved over.
+        private static bool olvashatatlan = false;
 
         private static void OpenXml()
         {
@@ -34,10 +36,12 @@ namespace vv
             {
                 xConfig.Load(ConfigFile);
             }
-            catch
+            catch (Exception e)
             {
-                // Any load failure, missing or malformed, starts a fresh document. The folder is
-                // created so the later Save can write.
+                // Any load failure starts a fresh document. The folder is created so the later
+                // Save can write; a file that is there but cannot be read now (locked, no
+                // rights) is kept, while a malformed one is replaced.
+                olvashatatlan = File.Exists(ConfigFile) && !(e is XmlException);
                 if (!Directory.Exists(Path.GetDirectoryName(ConfigFile)))
                     Directory.CreateDirectory(Path.GetDirectoryName(ConfigFile));
 
@@ -48,7 +52,7 @@ namespace vv
 
         private static void SaveXml()
         {
-            if (xConfig != null)
+            if (xConfig != null && !olvashatatlan)
                 xConfig.Save(ConfigFile);
         }
 

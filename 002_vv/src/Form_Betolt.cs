@@ -367,6 +367,7 @@ namespace vv
 			Cursor.Current = Cursors.WaitCursor;
 
 			listView1.Items.Clear();
+			if (pcbPreview.Image != null) pcbPreview.Image.Dispose();
 			pcbPreview.Image = null;
 			// mintak betöltés
 			XmlDocument xml = new XmlDocument();
@@ -531,6 +532,7 @@ namespace vv
 			}
 			else
 			{
+				if (pcbPreview.Image != null) pcbPreview.Image.Dispose();
 				pcbPreview.Image = null;
 			}
 		}
@@ -545,10 +547,13 @@ namespace vv
 			eltx = (160 - minta.width * osztas) / 2.0f;
 			elty = (160 - minta.height * osztas) / 2.0f;
 			Bitmap bmp = new Bitmap(160, 160);
+			// The previous preview is released before it is replaced.
+			if (pcbPreview.Image != null) pcbPreview.Image.Dispose();
 			pcbPreview.Image = bmp;
 			Graphics g = Graphics.FromImage(bmp);
 			DrawGrid(g, minta);
 			DrawImage(g, minta);
+			g.Dispose();
 			pcbPreview.Refresh();
 		}
 
@@ -640,9 +645,9 @@ namespace vv
 		private void Nyomtat(Minta minta)
 		{
 			Cursor.Current = Cursors.WaitCursor;
+			PrintDocument pd = new PrintDocument();
 			try
 			{
-				PrintDocument pd = new PrintDocument();
 				// The standard controller prints without the progress dialog.
 				pd.PrintController = new StandardPrintController();
 				pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
@@ -660,7 +665,11 @@ namespace vv
 				elty = fejlec + ((297.0f - fejlec - 10.0f) - minta.height * osztas) / 2.0f;
 				pd.Print();
 			}
-			catch {}
+			catch
+			{
+				MessageBox.Show("Das Drucken ist fehlgeschlagen.");
+			}
+			pd.Dispose();
 
 			Cursor.Current = Cursors.Default;
 		}
@@ -672,7 +681,8 @@ namespace vv
 			Pen penBlack = new Pen( Color.Black, 0.5f);
 			Brush brush = new SolidBrush(Color.Black);
 			e.Graphics.PageUnit = GraphicsUnit.Millimeter;
-			e.Graphics.DrawImage(Properties.Resources.nyomtatas_fejlec_5, 10, 10, 190, 11.5f);
+			using (Image fejlec = Properties.Resources.nyomtatas_fejlec_5)
+				e.Graphics.DrawImage(fejlec, 10, 10, 190, 11.5f);
 			// 2. háló
 			for (int i = 0; i <= minta.width; i++)
 			{
@@ -708,6 +718,10 @@ namespace vv
 					}
 				}
 			}
+			penGray.Dispose();
+			penBlack.Dispose();
+			brush.Dispose();
+			font.Dispose();
 		}
 
 		#endregion

@@ -88,11 +88,11 @@ namespace vv
         private void Draw(Minta minta)
         {
             Cursor.Current = Cursors.WaitCursor;
+            PrintDocument prn = new PrintDocument();
             try
             {
-                PrintDocument prn = new PrintDocument();
-                // StandardPrintController prints without a progress dialog. Any print error is
-                // swallowed and the cursor is still reset.
+                // StandardPrintController prints without a progress dialog. A print error is
+                // reported and the cursor is still reset.
                 prn.PrintController = new StandardPrintController();
                 prn.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
@@ -111,7 +111,10 @@ namespace vv
                 prn.Print();
             }
             catch
-            { }
+            {
+                MessageBox.Show("Das Drucken ist fehlgeschlagen.");
+            }
+            prn.Dispose();
             Cursor.Current = Cursors.Default;
         }
 
@@ -126,7 +129,8 @@ namespace vv
             // caption line sits at y 23.
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
 
-            e.Graphics.DrawImage(vv.Properties.Resources.nyomtatas_fejlec_5, 10,10, 190, 11.5F);
+            using (Image fejlec = vv.Properties.Resources.nyomtatas_fejlec_5)
+                e.Graphics.DrawImage(fejlec, 10,10, 190, 11.5F);
 
             Font font = new Font("Arial", 10);
             e.Graphics.DrawString(minta.nev + ",  rajzolta: " + Common.Nev + ",  " + DateTime.Now.ToString("yyyy MMMM dd") + ". -n", font, sb, new PointF(10, 23));
@@ -159,6 +163,10 @@ namespace vv
                     y1 = y2;
                 }
             }
+            vpen.Dispose();
+            penz.Dispose();
+            sb.Dispose();
+            font.Dispose();
         }
 
         private void imbOk_Click_1(object sender, EventArgs e)

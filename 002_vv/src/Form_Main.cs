@@ -156,12 +156,15 @@ namespace vv
 		{
 			base.OnPaint(e);
 			
-			TextureBrush tBrush = new TextureBrush(vv.Properties.Resources.hatter_kek_elem2, new Rectangle(0, 0,
-			                                                                                          vv.Properties.Resources.hatter_kek_elem2.Width, vv.Properties.Resources.hatter_kek_elem2.Height));
+			// Each read of the resource decodes a new bitmap, so it is read once and disposed.
+			Image hatter = vv.Properties.Resources.hatter_kek_elem2;
+			TextureBrush tBrush = new TextureBrush(hatter, new Rectangle(0, 0,
+			                                                                                          hatter.Width, hatter.Height));
 			tBrush.WrapMode = System.Drawing.Drawing2D.WrapMode.Tile;
 			// The background tile fills a strip one tile wide down the full client height.
-			e.Graphics.FillRectangle(tBrush, 0, 0, vv.Properties.Resources.hatter_kek_elem2.Width, this.ClientSize.Height);
+			e.Graphics.FillRectangle(tBrush, 0, 0, hatter.Width, this.ClientSize.Height);
 			tBrush.Dispose();
+			hatter.Dispose();
 		}
 		
 		void panel_MouseMove(object sender, MouseEventArgs e)
@@ -716,9 +719,9 @@ namespace vv
         void Draw(Minta minta)
         {
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
+            PrintDocument pd = new PrintDocument();
             try
             {
-                PrintDocument pd = new PrintDocument();
                 pd.PrintController = new StandardPrintController();
                 pd.PrintPage += new PrintPageEventHandler(pd_PrintPage);
 
@@ -740,7 +743,11 @@ namespace vv
             	
                 pd.Print();
             }
-            catch { }
+            catch
+            {
+                MessageBox.Show("Das Drucken ist fehlgeschlagen.");
+            }
+            pd.Dispose();
             // The cursor is restored whether or not printing throws.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
@@ -753,7 +760,8 @@ namespace vv
 
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             
-            e.Graphics.DrawImage(Resources.nyomtatas_fejlec_5, 10, 10, 190, 11.5f);
+            using (Image fejlec = Resources.nyomtatas_fejlec_5)
+                e.Graphics.DrawImage(fejlec, 10, 10, 190, 11.5f);
 			// The loops run to width and height inclusive because n cells need n+1 lines.
 			for (int i = 0; i <= minta.width; i++)
             {
@@ -791,6 +799,9 @@ namespace vv
 	                	}
 	            }
 				
+				vonal.Dispose();
+				kitont.Dispose();
+				f.Dispose();
 	        }
 
         }

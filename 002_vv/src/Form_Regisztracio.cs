@@ -118,7 +118,7 @@ namespace vv
             pe.Graphics.DrawImage(imgLeft, new Rectangle(0, 0, imgLeft.Width, imgLeft.Height), 0, 0, imgLeft.Width, imgLeft.Height, GraphicsUnit.Pixel);
 
             //	Jobb oldal:
-            pe.Graphics.DrawImage(imgRight, new Rectangle(Width - imgLeft.Width, 0, imgRight.Width, imgRight.Height), 0, 0, imgRight.Width, imgRight.Height, GraphicsUnit.Pixel);
+            pe.Graphics.DrawImage(imgRight, new Rectangle(Width - imgRight.Width, 0, imgRight.Width, imgRight.Height), 0, 0, imgRight.Width, imgRight.Height, GraphicsUnit.Pixel);
 
 
             //	Közép, amit ki kell nyújtani:

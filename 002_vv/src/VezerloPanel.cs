@@ -51,7 +51,9 @@ namespace vv
 		{
 			// Drawn at 0,0 without scaling, before base.OnPaint, so Paint handlers draw on top of
 			// it.
-			pe.Graphics.DrawImage(Properties.Resources.hatter_vezerlopanel3, 0, 0);
+			// Each read of the resource decodes a new bitmap, so it is disposed after drawing.
+			using (Image hatter = Properties.Resources.hatter_vezerlopanel3)
+				pe.Graphics.DrawImage(hatter, 0, 0);
 			base.OnPaint (pe);
 		}
 

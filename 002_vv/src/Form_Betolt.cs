@@ -667,7 +667,7 @@ namespace vv
 			}
 			catch
 			{
-				MessageBox.Show("Das Drucken ist fehlgeschlagen.");
+				MessageBox.Show(Properties.Resources.nyomtatashiba);
 			}
 			pd.Dispose();
 

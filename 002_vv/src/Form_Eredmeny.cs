@@ -112,7 +112,7 @@ namespace vv
             }
             catch
             {
-                MessageBox.Show("Das Drucken ist fehlgeschlagen.");
+                MessageBox.Show(vv.Properties.Resources.nyomtatashiba);
             }
             prn.Dispose();
             Cursor.Current = Cursors.Default;

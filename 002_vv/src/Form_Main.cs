@@ -745,7 +745,7 @@ namespace vv
             }
             catch
             {
-                MessageBox.Show("Das Drucken ist fehlgeschlagen.");
+                MessageBox.Show(Resources.nyomtatashiba);
             }
             pd.Dispose();
             // The cursor is restored whether or not printing throws.

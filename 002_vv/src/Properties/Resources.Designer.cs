@@ -705,6 +705,12 @@ namespace vv.Properties {
             }
         }
         
+        internal static string nyomtatashiba {
+            get {
+                return ResourceManager.GetString("nyomtatashiba", resourceCulture);
+            }
+        }
+        
         internal static System.Drawing.Bitmap nyomtatas_fejlec_5 {
             get {
                 object obj = ResourceManager.GetObject("nyomtatas_fejlec_5", resourceCulture);

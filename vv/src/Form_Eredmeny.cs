@@ -60,7 +60,7 @@ namespace vv
         /// <summary>
         /// Lets queued messages run once the form first appears.
         /// </summary>
-        private void Form_Betolt_Shown(object sender, EventArgs e)
+        private void Form_Eredmeny_Shown(object sender, EventArgs e)
         {
             Application.DoEvents();
         }
@@ -252,7 +252,7 @@ namespace vv
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "Form_Eredmeny";
             this.ShowInTaskbar = false;
-            this.Shown += new System.EventHandler(this.Form_Betolt_Shown);
+            this.Shown += new System.EventHandler(this.Form_Eredmeny_Shown);
             this.panel.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.imbOk)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imbPontlista)).EndInit();

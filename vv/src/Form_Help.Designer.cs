@@ -82,7 +82,7 @@ namespace vv
             this.Icon = null;
             this.Name = "Form_Help";
             this.ShowInTaskbar = false;
-            this.Shown += new System.EventHandler(this.Form_Betolt_Shown);
+            this.Shown += new System.EventHandler(this.Form_Help_Shown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.imbOk)).EndInit();

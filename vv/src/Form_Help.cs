@@ -19,7 +19,7 @@ namespace vv
             imbOk.PushedImage = global::vv.Properties.Resources.Jo_a3;
         }
 
-        private void Form_Betolt_Shown(object sender, EventArgs e)
+        private void Form_Help_Shown(object sender, EventArgs e)
         {
             Application.DoEvents();
 

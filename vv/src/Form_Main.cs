@@ -434,7 +434,7 @@ namespace vv
 			f.Dispose();
 		}
 
-		void pcbBetolt_Click(object sender, EventArgs e)
+		void imbBetolt_Click(object sender, EventArgs e)
 		{
 			Form_Betolt f = new Form_Betolt(Form_Betolt.Tipus.BETOLT);
 			if (f.ShowDialog() == DialogResult.OK)
@@ -1076,7 +1076,7 @@ namespace vv
             this.imbBetolt.Name = "imbBetolt";
             this.imbBetolt.TabStop = false;
             this.tip.SetToolTip(this.imbBetolt, resources.GetString("imbBetolt.ToolTip"));
-            this.imbBetolt.Click += new System.EventHandler(this.pcbBetolt_Click);
+            this.imbBetolt.Click += new System.EventHandler(this.imbBetolt_Click);
             // 
             // list
             // 

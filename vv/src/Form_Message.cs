@@ -118,7 +118,7 @@ namespace vv
 			this.Name = "Form_Message";
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-			this.Shown += new System.EventHandler(this.Form_Betolt_Shown);
+			this.Shown += new System.EventHandler(this.Form_Message_Shown);
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.imbOk)).EndInit();
@@ -153,7 +153,7 @@ namespace vv
 			imbMegse.PushedImage   = global::vv.Properties.Resources.MEGSE_a3;
 		}
 
-		private void Form_Betolt_Shown(object sender, EventArgs e)
+		private void Form_Message_Shown(object sender, EventArgs e)
 		{
 			// Pumps pending messages so the background and labels paint as soon as the dialog
 			// appears.

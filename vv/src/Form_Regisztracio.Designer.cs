@@ -135,7 +135,7 @@ namespace vv
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Icon = null;
             this.Name = "Form_Regisztracio";
-            this.Shown += new System.EventHandler(this.Form_Betolt_Shown);
+            this.Shown += new System.EventHandler(this.Form_Regisztracio_Shown);
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.imbOk)).EndInit();

@@ -36,7 +36,7 @@ namespace vv
             imbMegse.PushedImage = global::vv.Properties.Resources.MEGSE_a3;
         }
 
-        private void Form_Betolt_Shown(object sender, EventArgs e)
+        private void Form_Regisztracio_Shown(object sender, EventArgs e)
         {
             // Lets pending paint messages run once the form is first shown.
             Application.DoEvents();

@@ -68,50 +68,50 @@ namespace hangok
             }
 
             lista = new List<string>();
-            int metres = 0;
+            int tavolsag = 0;
             // A digit in the second character means a one-letter direction: "b12" gives "b" and
             // 12, while "bf7" gives "bf" and 7.
             if (Char.IsDigit(kod, 1))
             {
                 lista.Add(kod.Substring(0, 1));
-                metres = int.Parse(kod.Substring(1));
+                tavolsag = int.Parse(kod.Substring(1));
             }
             else
             {
                 lista.Add(kod.Substring(0, 2));
-                metres = int.Parse(kod.Substring(2));
+                tavolsag = int.Parse(kod.Substring(2));
             }
-            if (metres <= 10)
+            if (tavolsag <= 10)
             {
                 // A distance of zero has no clip: only the direction is spoken.
-                if (metres > 0)
-                    lista.Add(metres.ToString());
+                if (tavolsag > 0)
+                    lista.Add(tavolsag.ToString());
             }
-            else if (metres < 20)
+            else if (tavolsag < 20)
             {
                 // Values 11 to 19 play the "11" clip, then the units clip, so 15 plays "11" then
                 // "5".
                 lista.Add("11");
-                lista.Add((metres % 10).ToString());
+                lista.Add((tavolsag % 10).ToString());
             }
-            else if (metres == 20)
+            else if (tavolsag == 20)
             {
                 lista.Add("20");
             }
-            else if (metres < 30)
+            else if (tavolsag < 30)
             {
                 // 21 to 29 follow the same pattern: 25 plays "21" then "5".
                 lista.Add("21");
-                lista.Add((metres % 10).ToString());
+                lista.Add((tavolsag % 10).ToString());
             }
-            else if (metres == 30)
+            else if (tavolsag == 30)
             {
                 lista.Add("30");
             }
-            else if (metres < 40)
+            else if (tavolsag < 40)
             {
                 lista.Add("31");
-                lista.Add((metres % 10).ToString());
+                lista.Add((tavolsag % 10).ToString());
             }
             else
             {

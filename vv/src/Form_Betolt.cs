@@ -411,11 +411,11 @@ namespace vv
 
 			// mintak betöltés több fájlból 
 			// Documents and settings\Felhasználó\Dokumentumok\Varázsvonal 
-			string Nev = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Varázsvonal";
-			if (Directory.Exists(Nev))
+			string mappa = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\Varázsvonal";
+			if (Directory.Exists(mappa))
 			{
 				XmlDocument xdomin = new XmlDocument();
-				string[] files = Directory.GetFiles(Nev, "*.vvm" );
+				string[] files = Directory.GetFiles(mappa, "*.vvm" );
 				foreach (string fn in files)
 				{
 		

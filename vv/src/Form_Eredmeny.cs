@@ -120,9 +120,9 @@ namespace vv
 
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Pen vpen = new Pen(Color.Gray, 0.16F);
-            vpen.DashStyle = DashStyle.Dot;
-            Pen penz = new Pen(Color.Black, 0.5F);
+            Pen penGray = new Pen(Color.Gray, 0.16F);
+            penGray.DashStyle = DashStyle.Dot;
+            Pen penBlack = new Pen(Color.Black, 0.5F);
             SolidBrush sb = new SolidBrush(Color.Black);
 
             // All coordinates below are in millimetres. The header image spans y 10–21.5 and the
@@ -138,11 +138,11 @@ namespace vv
             // The loops use <= so that width+1 and height+1 lines close the outer border.
             for (int x = 0; x <= minta.width; x++)
             {
-                e.Graphics.DrawLine(vpen, x * osztas + eltx, 0 + elty, x * osztas + eltx, (minta.height) * osztas + elty);
+                e.Graphics.DrawLine(penGray, x * osztas + eltx, 0 + elty, x * osztas + eltx, (minta.height) * osztas + elty);
             }
             for (int y = 0; y <= minta.height; y++)
             {
-                e.Graphics.DrawLine(vpen, 0 + eltx, y * osztas + elty, (minta.width) * osztas + eltx, y * osztas + elty);
+                e.Graphics.DrawLine(penGray, 0 + eltx, y * osztas + elty, (minta.width) * osztas + eltx, y * osztas + elty);
             }
             // Each stroke starts at its origin. KodToLepes moves x2/y2 by reference, and each
             // segment joins the previous point to the new one.
@@ -157,14 +157,14 @@ namespace vv
                 {
                     Minta.KodToLepes(pont, ref x2, ref y2);
 
-                    e.Graphics.DrawLine(penz, x1 * osztas + eltx, y1 * osztas + elty, x2 * osztas + eltx, y2 * osztas + elty);
+                    e.Graphics.DrawLine(penBlack, x1 * osztas + eltx, y1 * osztas + elty, x2 * osztas + eltx, y2 * osztas + elty);
 
                     x1 = x2;
                     y1 = y2;
                 }
             }
-            vpen.Dispose();
-            penz.Dispose();
+            penGray.Dispose();
+            penBlack.Dispose();
             sb.Dispose();
             font.Dispose();
         }

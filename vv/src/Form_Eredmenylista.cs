@@ -118,10 +118,10 @@ namespace vv
                     lbl.Location = new Point(415, 232 + (int)(31.2 * (i - 1)));
                     lbl.Size = new Size(82, 23);
                     lbl.TextAlign = ContentAlignment.MiddleRight;
-                    int output = int.Parse(elem.Attributes["ido"].Value);
+                    int ido = int.Parse(elem.Attributes["ido"].Value);
                     // In "#0:00" the colon is a literal, so the last two decimal digits follow it:
                     // 125 shows "1:25" and 7 shows "0:07".
-                    lbl.Text = output.ToString("#0:00");
+                    lbl.Text = ido.ToString("#0:00");
                     this.Controls.Add(lbl);
 
                     i++;

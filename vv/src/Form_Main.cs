@@ -478,11 +478,11 @@ namespace vv
                 y = pontok.orig_y;
                 if (tobb_alpont)
                 {
-                    string uj2 = "Új kezdő" + "(" + x + ";" + y + ")";
-                    string uj = "uj(" + x + ";" + y + ")";
+                    string ujText = "Új kezdő" + "(" + x + ";" + y + ")";
+                    string ujKod = "uj(" + x + ";" + y + ")";
                     ListViewItem uj_item = new ListViewItem("");
-                    uj_item.SubItems.Add(uj2);
-                    uj_item.Tag = new Lepes(uj, uj2, x, y, 0);
+                    uj_item.SubItems.Add(ujText);
+                    uj_item.Tag = new Lepes(ujKod, ujText, x, y, 0);
                     uj_item.BackColor = Color.LightGray;
                     ((Lepes)uj_item.Tag).ujpont = true;
                     
@@ -521,19 +521,19 @@ namespace vv
 
         private void SetPanelLocation()
         {
-            Point p4;
-			p4 = new System.Drawing.Point();
+            Point hely;
+			hely = new System.Drawing.Point();
             if (pnlRajzterulet.Width > rajzPanel1.Size.Width)
-                p4.X = (pnlRajzterulet.Width - rajzPanel1.Size.Width) / 2;
+                hely.X = (pnlRajzterulet.Width - rajzPanel1.Size.Width) / 2;
             else
-                p4.X = 0;
+                hely.X = 0;
 
             if (pnlRajzterulet.Height > rajzPanel1.Size.Height)
-                p4.Y = (pnlRajzterulet.Height - rajzPanel1.Size.Height) / 2;
+                hely.Y = (pnlRajzterulet.Height - rajzPanel1.Size.Height) / 2;
             else
-                p4.Y = 0;
+                hely.Y = 0;
 
-            rajzPanel1.Location = p4;
+            rajzPanel1.Location = hely;
         }
 
         void imbKezd_Click(object sender, EventArgs e)
@@ -756,7 +756,7 @@ namespace vv
         {
             Pen vonal = new Pen(System.Drawing.Color.Gray, 0.16f);
             vonal.DashStyle = DashStyle.Dot;
-            SolidBrush kitont = new SolidBrush(System.Drawing.Color.Black);
+            SolidBrush kitolt = new SolidBrush(System.Drawing.Color.Black);
 
             e.Graphics.PageUnit = GraphicsUnit.Millimeter;
             
@@ -781,14 +781,14 @@ namespace vv
                     // The dot diameter is osztas/2.5 and the offset is osztas/5, so the dot is
                     // centred on the sub-pattern's origin. At 10 mm per cell this gives a 4 mm
                     // dot.
-                    e.Graphics.FillEllipse(kitont, eltx + pontok.orig_x * osztas - osztas / 5, elty + pontok.orig_y * osztas - osztas / 5, (float)osztas / 2.5f, (float)osztas / 2.5f);
+                    e.Graphics.FillEllipse(kitolt, eltx + pontok.orig_x * osztas - osztas / 5, elty + pontok.orig_y * osztas - osztas / 5, (float)osztas / 2.5f, (float)osztas / 2.5f);
                 
                 foreach (string kod in pontok.pont)
                 {
 	                	// Codes fill column by column: sorHossz rows at 5 mm spacing, then the
 	                	// next column 20 mm to the right. The first row at 25 mm clears the header
 	                	// image ending at 21.5 mm.
-	                	e.Graphics.DrawString(kod.ToUpper(), f, kitont, new System.Drawing.PointF(10+oszlop*20,25+sor*5));
+	                	e.Graphics.DrawString(kod.ToUpper(), f, kitolt, new System.Drawing.PointF(10+oszlop*20,25+sor*5));
 	                
 	                if(sor<sorHossz-1)
 	                	sor++;
@@ -800,7 +800,7 @@ namespace vv
 	            }
 				
 				vonal.Dispose();
-				kitont.Dispose();
+				kitolt.Dispose();
 				f.Dispose();
 	        }
 

@@ -32,7 +32,7 @@ namespace vv
             this.digit_mt = new System.Windows.Forms.PictureBox();
             this.digit_pe = new System.Windows.Forms.PictureBox();
             this.digit_pt = new System.Windows.Forms.PictureBox();
-            this.ditit_kp = new System.Windows.Forms.PictureBox();
+            this.digit_kp = new System.Windows.Forms.PictureBox();
             this.digit_hsz = new System.Windows.Forms.PictureBox();
             this.digit_ht = new System.Windows.Forms.PictureBox();
             this.digit_he = new System.Windows.Forms.PictureBox();
@@ -40,7 +40,7 @@ namespace vv
             ((System.ComponentModel.ISupportInitialize)(this.digit_mt)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_pe)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_pt)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ditit_kp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.digit_kp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_hsz)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_ht)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_he)).BeginInit();
@@ -90,17 +90,17 @@ namespace vv
             this.digit_pt.Name = "digit_pt";
             this.digit_pt.TabStop = false;
             // 
-            // ditit_kp
+            // digit_kp
             // 
-            this.ditit_kp.AccessibleDescription = null;
-            this.ditit_kp.AccessibleName = null;
-            resources.ApplyResources(this.ditit_kp, "ditit_kp");
-            this.ditit_kp.BackgroundImage = null;
-            this.ditit_kp.Font = null;
-            this.ditit_kp.Image = global::vv.Properties.Resources.nagy_kettospont;
-            this.ditit_kp.ImageLocation = null;
-            this.ditit_kp.Name = "ditit_kp";
-            this.ditit_kp.TabStop = false;
+            this.digit_kp.AccessibleDescription = null;
+            this.digit_kp.AccessibleName = null;
+            resources.ApplyResources(this.digit_kp, "digit_kp");
+            this.digit_kp.BackgroundImage = null;
+            this.digit_kp.Font = null;
+            this.digit_kp.Image = global::vv.Properties.Resources.nagy_kettospont;
+            this.digit_kp.ImageLocation = null;
+            this.digit_kp.Name = "digit_kp";
+            this.digit_kp.TabStop = false;
             // 
             // digit_hsz
             // 
@@ -149,7 +149,7 @@ namespace vv
             this.Controls.Add(this.digit_he);
             this.Controls.Add(this.digit_ht);
             this.Controls.Add(this.digit_hsz);
-            this.Controls.Add(this.ditit_kp);
+            this.Controls.Add(this.digit_kp);
             this.Controls.Add(this.digit_pt);
             this.Controls.Add(this.digit_pe);
             this.Controls.Add(this.digit_mt);
@@ -161,7 +161,7 @@ namespace vv
             ((System.ComponentModel.ISupportInitialize)(this.digit_mt)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_pe)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_pt)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.ditit_kp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.digit_kp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_hsz)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_ht)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.digit_he)).EndInit();
@@ -175,7 +175,7 @@ namespace vv
         private System.Windows.Forms.PictureBox digit_mt;
         private System.Windows.Forms.PictureBox digit_pe;
         private System.Windows.Forms.PictureBox digit_pt;
-        private System.Windows.Forms.PictureBox ditit_kp;
+        private System.Windows.Forms.PictureBox digit_kp;
         private System.Windows.Forms.PictureBox digit_hsz;
         private System.Windows.Forms.PictureBox digit_ht;
         private System.Windows.Forms.PictureBox digit_he;

@@ -30,7 +30,6 @@ namespace vv
             if (xConfig != null)
                 return;
 
-            xConfig = null;
             xConfig = new XmlDocument();
             try
             {

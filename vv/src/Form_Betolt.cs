@@ -678,7 +678,6 @@ namespace vv
 		{
 			Pen penGray = new Pen( Color.Gray, 0.16f);
 			penGray.DashStyle = DashStyle.Dot;
-			Pen penBlack = new Pen( Color.Black, 0.5f);
 			Brush brush = new SolidBrush(Color.Black);
 			e.Graphics.PageUnit = GraphicsUnit.Millimeter;
 			using (Image fejlec = Properties.Resources.nyomtatas_fejlec_5)
@@ -700,12 +699,11 @@ namespace vv
 			int sor = 0;
 			int oszlop = 0;
 			// összes pontok, kezdőpont
-			bool osszekotes = minta.pontok.Count > 1;
 			foreach (Pontok pont in minta.pontok)
 			{
 				// 3. kezdőpont
 				// Draw Pont
-				e.Graphics.FillEllipse(brush, eltx + pont.orig_x * osztas - osztas / 5.0f, elty + pont.orig_y * osztas - osztas / 5.0f, (float) osztas / 2.5f, (float) osztas / 2.5f);
+				e.Graphics.FillEllipse(brush, eltx + pont.orig_x * osztas - osztas / 5.0f, elty + pont.orig_y * osztas - osztas / 5.0f, osztas / 2.5f, osztas / 2.5f);
 				// 4. programszöveg vezérlőkódok 
 				foreach (string kod in pont.pont)
 				{
@@ -719,7 +717,6 @@ namespace vv
 				}
 			}
 			penGray.Dispose();
-			penBlack.Dispose();
 			brush.Dispose();
 			font.Dispose();
 		}

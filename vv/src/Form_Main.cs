@@ -347,8 +347,8 @@ namespace vv
                         Lepes l = new Lepes(lepes.kod, lepes.text, lepes.x, lepes.y, listIndex);
                         l.ujpont = true;
                         rajzPanel1.lepesek.Add(l);
-                        rajzPanel1.orig_x = ((Lepes)list.Items[listIndex].Tag).x;
-                        rajzPanel1.orig_y = ((Lepes)list.Items[listIndex].Tag).y;
+                        rajzPanel1.orig_x = lepes.x;
+                        rajzPanel1.orig_y = lepes.y;
                         listIndex++;
                         rajzPanel1.Refresh();
                     }
@@ -521,8 +521,7 @@ namespace vv
 
         private void SetPanelLocation()
         {
-            Point hely;
-			hely = new System.Drawing.Point();
+            Point hely = new Point();
             if (pnlRajzterulet.Width > rajzPanel1.Size.Width)
                 hely.X = (pnlRajzterulet.Width - rajzPanel1.Size.Width) / 2;
             else
@@ -556,8 +555,8 @@ namespace vv
                     Lepes l = new Lepes(lepes.kod, lepes.text, lepes.x, lepes.y, listIndex);
                     l.ujpont = true;
                     rajzPanel1.lepesek.Add(l);
-                    rajzPanel1.orig_x = ((Lepes)list.Items[listIndex].Tag).x;
-                    rajzPanel1.orig_y = ((Lepes)list.Items[listIndex].Tag).y;
+                    rajzPanel1.orig_x = lepes.x;
+                    rajzPanel1.orig_y = lepes.y;
                     listIndex++;
                     rajzPanel1.Refresh();
                 }
@@ -781,7 +780,7 @@ namespace vv
                     // The dot diameter is osztas/2.5 and the offset is osztas/5, so the dot is
                     // centred on the sub-pattern's origin. At 10 mm per cell this gives a 4 mm
                     // dot.
-                    e.Graphics.FillEllipse(kitolt, eltx + pontok.orig_x * osztas - osztas / 5, elty + pontok.orig_y * osztas - osztas / 5, (float)osztas / 2.5f, (float)osztas / 2.5f);
+                    e.Graphics.FillEllipse(kitolt, eltx + pontok.orig_x * osztas - osztas / 5, elty + pontok.orig_y * osztas - osztas / 5, osztas / 2.5f, osztas / 2.5f);
                 
                 foreach (string kod in pontok.pont)
                 {

@@ -21,8 +21,7 @@ namespace vv
 	        {
 	            System.Xml.XmlDocument x = new System.Xml.XmlDocument();
 	            x.Load( (string)o);
-	            System.Xml.XmlElement xMinta = x.DocumentElement;
-	            Betolt( xMinta );
+	            Betolt(x.DocumentElement);
 	        }
 	        else
 	        {

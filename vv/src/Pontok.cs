@@ -19,8 +19,7 @@ namespace vv
 			XmlNodeList xpontok = xPontok.SelectNodes("./pont");
 			foreach( XmlElement pontxml in xpontok)
 			{
-				string n = pontxml.InnerText;
-				pont.Add( n );
+				pont.Add(pontxml.InnerText);
 			}
 		}
 	}

@@ -141,20 +141,20 @@ namespace vv
 			atPoint = false;
 			tavolsag = 0;
 
-			Rx = Math.Abs(e.X - Math.Round((double)e.X / (double)osztas) * osztas);
+			Rx = Math.Abs(e.X - Math.Round((double)e.X / osztas) * osztas);
 
 			// Snaps only within a quarter cell of a grid point. For osztas 20, X 43 snaps to
 			// column 2 (3 < 5) but X 47 does not (7).
 			if (Rx < osztas / 4.0)
 			{
-				Ry = Math.Abs(e.Y - Math.Round((double)e.Y / (double)osztas) * osztas);
+				Ry = Math.Abs(e.Y - Math.Round((double)e.Y / osztas) * osztas);
 				
 				if (Ry < osztas / 4.0)
 				{
 					atPoint = true;
 
-					cursor_x = (int)Math.Round((double)e.X / (double)osztas);
-					cursor_y = (int)Math.Round((double)e.Y / (double)osztas);
+					cursor_x = (int)Math.Round((double)e.X / osztas);
+					cursor_y = (int)Math.Round((double)e.Y / osztas);
 
 					int dx = Math.Abs(cursor_x - utolso_x);
 					int dy = Math.Abs(cursor_y - utolso_y);
@@ -162,7 +162,7 @@ namespace vv
 					// The distance is shown only for straight or diagonal steps. In both cases dx
 					// | dy equals the step count, since one value is zero or both are equal. Any
 					// other step leaves 0, which hides the label.
-					if (dx == dy || dx == 0 | dy == 0)
+					if (dx == dy || dx == 0 || dy == 0)
 					{
 						tavolsag = dx | dy;
 					}

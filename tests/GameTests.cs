@@ -10,7 +10,7 @@ using vv;
 namespace vvTests
 {
 	/// <summary>
-	/// Jobs 4 to 11, 17 and 18: choosing a pattern and playing it in the main window.
+	/// Choosing a pattern and playing it in the main window.
 	/// </summary>
 	[TestFixture]
 	public class GameTests

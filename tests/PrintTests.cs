@@ -7,7 +7,7 @@ using vv;
 namespace vvTests
 {
 	/// <summary>
-	/// Jobs 12 and 13: printing reaches the printer stand-in (stubs/printer.sh), whose PDF printer
+	/// Printing reaches the printer stand-in (stubs/printer.sh), whose PDF printer
 	/// writes each document into PDF/ in the printing user's home folder.
 	/// </summary>
 	[TestFixture]

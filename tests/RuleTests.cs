@@ -8,8 +8,8 @@ using vv;
 namespace vvTests
 {
 	/// <summary>
-	/// The rules the jobs rest on: the top list, the built-in patterns, the step codes, the clock,
-	/// and the spoken cue (job 19).
+	/// The rules the game rests on: the top list, the built-in patterns, the step codes, the clock,
+	/// and the spoken cue.
 	/// </summary>
 	[TestFixture]
 	public class RuleTests

@@ -11,7 +11,7 @@ using vv;
 namespace vvTests
 {
 	/// <summary>
-	/// Jobs 1, 2, 3, 14, 15 and 16: the start, the intro, the login and the small dialogs.
+	/// The start, the intro, the login and the small dialogs.
 	/// </summary>
 	[TestFixture]
 	public class StartTests

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Windows.Forms;
 using System.Drawing;
-using System.Xml.Serialization;
 
 #pragma warning disable 1591
 
